@@ -1,0 +1,5 @@
+namespace LORVORIX.SmartBI.Localization;
+
+public class SmartBIResource
+{
+}

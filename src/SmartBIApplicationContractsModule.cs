@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace LORVORIX.SmartBI;
+
+public class SmartBIApplicationContractsModule : AbpModule
+{
+}
